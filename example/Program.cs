@@ -1,4 +1,4 @@
-// Does the Unity engine's part for timersc1: builds the scene, calls Start, then Update each frame.
+// Does the Unity engine's part for timersc1, as README.md tells.
 using System;
 using UnityEngine;
 

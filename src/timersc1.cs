@@ -31,10 +31,10 @@ public class timersc1 : MonoBehaviour
 	
 	public void Update (){
 		print("function update called");
-		// When seconds run out with minutes left, seconds restart at 59, e.g. 2:00 becomes 1:59.
+		// When seconds run out with minutes left, they gain a minute, less this frame's time.
 		if(seconds <= 0)
 		{
-			seconds = 59;
+			seconds += 60 - Time.deltaTime;
 			if(minute >= 1)
 			{
 				minute -= 1;

@@ -10,15 +10,15 @@ public class timersc1Tests
 		timersc1 timer = new GameObject("Timer").AddComponent<timersc1>();
 		timer.minute = minute;
 		timer.seconds = seconds;
-		Time.deltaTime = 1;
 		timer.Update();
 		return timerText.text;
 	}
 
 	[Theory]
-	[InlineData(1f, 8.4f, "1:07")]
-	[InlineData(2f, 0f, "1:59")]
-	public void ShowsTimeLeft(float minute, float seconds, string shown){
+	[InlineData(1f, 8.4f, 1f, "1:07")]
+	[InlineData(2f, 0f, 2f, "1:58")]
+	public void ShowsTimeLeft(float minute, float seconds, float deltaTime, string shown){
+		Time.deltaTime = deltaTime;
 		Assert.Equal(shown, Play("0", minute, seconds));
 	}
 
